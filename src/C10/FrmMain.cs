@@ -67,7 +67,7 @@ namespace C10
         }
         private void TbtnKeyboard_Click(object sender, EventArgs e)
         {
-            KeyBoard30 Keyboard30 = new KeyBoard30();
+            KeyBoard20 Keyboard30 = new KeyBoard20();
             Keyboard30.ShowDialog();
         }
         private void 单品查询ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -176,7 +176,7 @@ namespace C10
 
         private void TbtnLogo_Click(object sender, EventArgs e)
         {
-            FrmLogo frm = new FrmLogo();
+            FrmPic frm = new FrmPic();
             frm.ShowDialog();
         }
 
@@ -239,7 +239,7 @@ namespace C10
 
         private void pluSaleReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmRepSale frm = new FrmRepSale();
+            SearchRep frm = new SearchRep(1);
             frm.ShowDialog();
         }
 
