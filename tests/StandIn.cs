@@ -14,7 +14,7 @@ namespace Tests
 
         public StandIn(string dir, string script, string args, string cableEnd)
         {
-            log = Path.Combine(dir, script + ".log");
+            log = Path.Combine(dir, script + Guid.NewGuid().ToString("N") + ".log");
             var info = new ProcessStartInfo("bash", "-c \"exec bash '" + Path.Combine(Root, "stubs", script) + "' " + args + " > '" + log + "' 2>&1\"");
             info.WorkingDirectory = dir;
             info.UseShellExecute = false;
