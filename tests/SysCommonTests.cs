@@ -1,6 +1,8 @@
 using System;
 using System.Globalization;
 using System.IO.Ports;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Threading;
 using C10;
@@ -78,6 +80,53 @@ namespace Tests
             using (new StandIn(dir, "terminal.sh", "8", "COM8"))
                 Assert.IsFalse(SysCommon.CommunicationTest(Port()));
             Assert.IsFalse(SysCommon.InitializeTest(Port()));
+        }
+    
+        private static object Member(Form form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Click(Form form, string handler, string sender)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new[] { sender == null ? form : Member(form, sender), EventArgs.Empty });
+        }
+
+        [Test]
+        public void KeyboardLayoutIsSentInTheOrderChosen()
+        {
+            string com = SysConfig.COM;
+            SysConfig.COM = "COM8";
+            using (var register = new StandIn(dir, "register.sh", "COM8 ''", "COM8"))
+            using (var keyboard = new KeyBoard20())
+            {
+                keyboard.Show();
+                // Position 1 gets key "1" (tag 1); position 2 gets the first function of tag 1846.
+                Click(keyboard, "button11_Click", "button14");
+                Click(keyboard, "btn18_Click", "btn48");
+                Click(keyboard, "button11_Click", "button12");
+                Click(keyboard, "btn18_Click", "btn16");
+                Click(keyboard, "btnSend_Click", null);
+                for (int i = 0; i < 50 && !register.Output.Contains("keyboard"); i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
+                StringAssert.Contains("packet command 0x14, BCC1 ok, BCC2 ok: keyboard codes 1 18\n", register.Output);
+                // The send ends in its "Send Succeed" message box: close it as a user would.
+                var sendThread = (Thread)Member(keyboard, "SendThread");
+                for (int i = 0; i < 50 && sendThread.IsAlive; i++)
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open != keyboard)
+                            open.BeginInvoke(new MethodInvoker(open.Close));
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
+                keyboard.Close();
+            }
+            SysConfig.COM = com;
         }
     }
 }
