@@ -6,24 +6,8 @@ using NUnit.Framework;
 namespace Tests
 {
     [TestFixture]
-    public class EcrTests
+    public class EcrTests : InFolder
     {
-        private string dir;
-        private string home;
-
-        [SetUp]
-        public void Enter()
-        {
-            home = Environment.CurrentDirectory;
-            dir = StandIn.NewFolder();
-            Environment.CurrentDirectory = dir;
-        }
-
-        [TearDown]
-        public void Leave()
-        {
-            Environment.CurrentDirectory = home;
-        }
 
         private string config = "pos.dat";
 

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using NUnit.Framework;
 
 namespace Tests
 {
@@ -41,6 +42,27 @@ namespace Tests
             string dir = Path.Combine(Path.GetTempPath(), "c10test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
+        }
+    }
+
+    /// <summary>A test that runs in a new folder of its own, where relative ports and files land.</summary>
+    public abstract class InFolder
+    {
+        protected string dir;
+        private string home;
+
+        [SetUp]
+        public void Enter()
+        {
+            home = Environment.CurrentDirectory;
+            dir = StandIn.NewFolder();
+            Environment.CurrentDirectory = dir;
+        }
+
+        [TearDown]
+        public void Leave()
+        {
+            Environment.CurrentDirectory = home;
         }
     }
 }

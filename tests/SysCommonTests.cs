@@ -12,24 +12,8 @@ namespace Tests
 {
     /// <summary>The register link against the cash-register stand-in on a virtual cable.</summary>
     [TestFixture]
-    public class SysCommonTests
+    public class SysCommonTests : InFolder
     {
-        private string home;
-        private string dir;
-
-        [SetUp]
-        public void Enter()
-        {
-            home = Environment.CurrentDirectory;
-            dir = StandIn.NewFolder();
-            Environment.CurrentDirectory = dir;
-        }
-
-        [TearDown]
-        public void Leave()
-        {
-            Environment.CurrentDirectory = home;
-        }
 
         private static SerialPort Port()
         {
