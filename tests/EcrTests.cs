@@ -8,7 +8,6 @@ namespace Tests
     [TestFixture]
     public class EcrTests : InFolder
     {
-
         private string config = "pos.dat";
 
         /// <summary>Writes a new config file (ReadEcrConfig leaves each one it reads open).</summary>

@@ -48,7 +48,8 @@ namespace C10
             grid.DataSource = dataSet == null ? null : dataSet.Tables[0];
         }
 
-        private static void NotANumber()
+        /// <summary>The message for text that is no number where one is needed.</summary>
+        internal static void NotANumber()
         {
             if (SysConfig.Language == 1)
                 MessageBox.Show("请输入数字!", "系统提示");

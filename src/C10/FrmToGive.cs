@@ -51,10 +51,7 @@ namespace C10
             int toGive;
             if (!int.TryParse(txtToGive.Text.Trim(), out toGive))
             {
-                if (SysConfig.Language == 1)
-                    MessageBox.Show("请输入数字!", "系统提示");
-                else
-                    MessageBox.Show("Please enter a number!", "System Info");
+                FrmData.NotANumber();
                 return;
             }
             new Data_ToGive().Add(toGive);
