@@ -90,8 +90,8 @@ namespace Tests
             Assert.AreEqual("Default Taste", new Data_Taste { TasteName = new string('a', 17) }.TasteName);
 
             new Data_Dep().Add(2, "Drinks");
-            Data_Shortcut shortcut = FrmShortcut.ToShortcut(Data_Plu.Values(new object[] { "4", "Cola", "2.5", "2", "690", "2", "10", "1", "1.2" }));
-            Assert.IsTrue(shortcut.Add(shortcut));
+            Assert.IsTrue(FrmShortcut.Save(Data_Plu.Values(new object[] { "4", "Cola", "2.5", "2", "690", "2", "10", "1", "1.2" })));
+            var shortcut = new Data_Shortcut();
             DataTable rows = Rows(shortcut.Load());
             Assert.AreEqual(9, rows.Columns.Count);
             Assert.AreEqual(2.5, rows.Rows[0]["PluPrice"]);

@@ -56,8 +56,7 @@ namespace C10
             for (int i = 1; i < rows.Count; i++)
             {
                 object[] values = Data_Plu.Values(rows[i]);
-                Data_Shortcut shortcut = FrmShortcut.ToShortcut(values);
-                if (mode == 0 ? new Data_Plu().Add(values) : shortcut.Add(shortcut))
+                if (mode == 0 ? new Data_Plu().Add(values) : FrmShortcut.Save(values))
                     stored++;
             }
             return stored;

@@ -6,13 +6,13 @@ namespace C10
         public FrmShortcut()
             : base(SysConfig.Language == 1 ? "快捷单品" : "Shortcut PLU Data", new[] { "PLU No.", "Name", "Price", "Department", "Barcode", "VIP Price", "Store", "Safe Store", "Cost Price" },
                    () => new Data_Shortcut().Load(),
-                   v => { Data_Shortcut item = ToShortcut(Data_Plu.Values(v)); return item.Add(item); },
+                   v => Save(Data_Plu.Values(v)),
                    id => new Data_Shortcut().Delete(id))
         {
         }
 
-        /// <summary>A shortcut PLU from the nine values of Data_Plu.Values.</summary>
-        internal static Data_Shortcut ToShortcut(object[] values)
+        /// <summary>Stores the shortcut PLU given by the nine values of Data_Plu.Values.</summary>
+        internal static bool Save(object[] values)
         {
             Data_Shortcut item = new Data_Shortcut();
             item.PluID = (int)values[0];
@@ -24,7 +24,7 @@ namespace C10
             item.Store = (float)values[6];
             item.SafeStore = (float)values[7];
             item.CostPrice = (double)values[8];
-            return item;
+            return item.Add(item);
         }
     }
 }

@@ -16,13 +16,18 @@ namespace C10
         private static readonly string ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DataFile;
         private static OleDbConnection connection;
 
-        private static OleDbCommand Command(string sql, object[] values)
+        private static OleDbConnection Connection()
         {
             if (connection == null)
                 connection = new OleDbConnection(ConnectionString);
             if (connection.State != ConnectionState.Open)
                 connection.Open();
-            OleDbCommand command = new OleDbCommand(sql, connection);
+            return connection;
+        }
+
+        private static OleDbCommand Command(string sql, object[] values)
+        {
+            OleDbCommand command = new OleDbCommand(sql, Connection());
             foreach (object value in values)
                 command.Parameters.AddWithValue("?", value);
             return command;
@@ -31,26 +36,22 @@ namespace C10
         /// <summary>Runs all statements in one transaction (values[i] for statement i); returns the rows affected. Rolls back and throws on error.</summary>
         public static int ExecuteSqls(string[] sqls, params object[][] values)
         {
-            OleDbTransaction transaction = null;
+            OleDbTransaction transaction = Connection().BeginTransaction();
             try
             {
                 int rows = 0;
                 for (int i = 0; i < sqls.Length; i++)
                 {
                     OleDbCommand command = Command(sqls[i], i < values.Length ? values[i] : new object[0]);
-                    if (transaction == null)
-                        transaction = connection.BeginTransaction();
                     command.Transaction = transaction;
                     rows += command.ExecuteNonQuery();
                 }
-                if (transaction != null)
-                    transaction.Commit();
+                transaction.Commit();
                 return rows;
             }
             catch
             {
-                if (transaction != null)
-                    transaction.Rollback();
+                transaction.Rollback();
                 throw;
             }
         }
