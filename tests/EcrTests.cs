@@ -10,7 +10,7 @@ namespace Tests
     {
         private string config = "pos.dat";
 
-        /// <summary>Writes a new config file (ReadEcrConfig leaves each one it reads open).</summary>
+        /// <summary>Writes a new config file.</summary>
         private void Config(params string[] lines)
         {
             config = "pos" + Guid.NewGuid().ToString("N") + ".dat";
@@ -90,12 +90,21 @@ namespace Tests
             File.Delete("in.dat");
             Run();
             Assert.AreEqual("0001" + new string('x', 996), File.ReadAllText("out.dat"));
+            // Variable length (0): the reply ends right after the code.
+            Config("9", "1", "9600", "8N1", "1", "in.dat", "out.dat", "0", "3", "0");
+            File.WriteAllText("in.dat", "I" + Request(20));
+            Run();
+            Assert.AreEqual("xx0001", File.ReadAllText("out.dat"));
         }
 
         [Test]
         public void ConfigThatIsNotANumberWritesTheRuntimeReplyAndStops()
         {
             Config("9", "abc", "9600", "8N1");
+            Assert.AreEqual(-1, Run());
+            Assert.AreEqual(new string('x', 78) + "0001" + new string('x', 62), File.ReadAllText("out.dat"));
+            File.Delete("out.dat");
+            config = "missing.dat";
             Assert.AreEqual(-1, Run());
             Assert.AreEqual(new string('x', 78) + "0001" + new string('x', 62), File.ReadAllText("out.dat"));
         }

@@ -176,6 +176,8 @@ namespace ecr
                     ConfigFile = ecr_config;
                     Console.WriteLine("ConfigFile=[" + ConfigFile + "]");
                 }
+                // Initialize configuration, so an unreadable config still gets its reply file.
+                InitEcrConfig();
                 // The config is positional: line N sets the CONFIG_INFO item with value N. Reading
                 // stops at the first empty line, so a blank line drops every setting after it.
                 StreamReader sr = new StreamReader(ConfigFile);
@@ -191,8 +193,7 @@ namespace ecr
                         break;
                     }
                 }
-                // Initialize configuration
-                InitEcrConfig();
+                sr.Close();
                 // Read Config Data
                 for (i = 0; i < CfgNum; i++)
                 {
@@ -359,8 +360,9 @@ namespace ecr
                     sr.Close();
                     TraceStr("ReadInFile(" + strInData.Length.ToString() + ")=[" + strInData + "]");
                 }
-                // The length counts characters, not bytes. The limit matches the send buffer size.
-                if (strInData.Length >= MaxBufSize) {
+                // The length counts characters, not bytes. The limit leaves room in the send buffer
+                // for STX, ETX and LRC.
+                if (strInData.Length + ECR_STX_LEN + ECR_ETX_LEN + ECR_LRC_LEN > MaxBufSize) {
                     TraceStr("File Too Big");
                     return -2;
                 }
@@ -429,7 +431,9 @@ namespace ecr
             //----------------------------------------------------------
             // Generate error response file
             //----------------------------------------------------------
-            for (i = 0; i < EcrCfg.dataLength; i++) {
+            // In variable-length mode the reply ends right after the code.
+            int len = EcrCfg.dataLength > 0 ? EcrCfg.dataLength : EcrCfg.respCode_idx - 1 + ASCII_RESPCODE_LEN;
+            for (i = 0; i < len; i++) {
                 // The position of the response code
                 if (i == (EcrCfg.respCode_idx - 1)) {
                     EDC_RecvData += respCode;
@@ -662,6 +666,7 @@ namespace ecr
             {
                 SaveResponseData(RESPONSE_CODE.ERR_RUNTIME);
                 TraceStr("Exception：MessageSendRecv");
+                comm_port.Close();
             }
         }
         /// <summary>
