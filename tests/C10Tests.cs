@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using C10;
 using NUnit.Framework;
 
@@ -161,7 +163,9 @@ namespace Tests
         public void ItemReportNarrowsByItemAndDates()
         {
             var report = new Rep_Itemqtyamt();
-            report.Add(new Rep_Itemqtyamt { ItemID = 1, Name = "Tea", ItemQty = 1, ItemAmt = 3 });
+            report.Add(new Rep_Itemqtyamt { ItemID = 1, Name = "Tea", ItemQty = 1, ItemAmt = 3, Dt = new DateTime(2020, 6, 1, 9, 0, 0) });
+            // The same item and date again replaces its row.
+            report.Add(new Rep_Itemqtyamt { ItemID = 1, Name = "Tea", ItemQty = 2, ItemAmt = 6, Dt = new DateTime(2020, 6, 1, 9, 0, 0) });
             report.Add(new Rep_Itemqtyamt { ItemID = 2, Name = "Cake", ItemQty = 1, ItemAmt = 5 });
             LinkAccess.EditDatabase("UPDATE [rep_Itemqtyamt] SET [Time] = ? WHERE [ItemID] = 2", "2020-05-01 10:00:00");
             LinkAccess.Close();
@@ -172,6 +176,20 @@ namespace Tests
             DataTable day = SearchRep.Narrow(rows, "", new DateTime(2020, 5, 1), new DateTime(2020, 5, 1));
             Assert.AreEqual(1, day.Rows.Count);
             Assert.AreEqual("Cake", day.Rows[0]["ItemName"]);
+            Assert.AreEqual(6.0, SearchRep.Narrow(rows, "Tea", null, null).Rows[0]["ItemAmt"]);
+
+            // Amounts go into the SQL with a point, also where the culture writes a comma.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.IsTrue(new Data_TimeRep().Add(new Data_TimeRep { TimeBegin = 9, BillCount = 2, ActualAmount = 7.5 }));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.AreEqual(7.5, Rows(new Data_TimeRep().Load()).Rows[0]["ActualAmount"]);
         }
 
         [Test]

@@ -77,6 +77,27 @@ namespace Tests
                 .Invoke(form, new[] { sender == null ? form : Member(form, sender), EventArgs.Empty });
         }
 
+        private static void Send(KeyBoard20 keyboard, StandIn register, string packet)
+        {
+            Click(keyboard, "btnSend_Click", null);
+            for (int i = 0; i < 50 && !register.Output.Contains(packet); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(100);
+            }
+            StringAssert.Contains("packet command 0x14, BCC1 ok, BCC2 ok: " + packet, register.Output);
+            // The send ends in its "Send Succeed" message box: close it as a user would.
+            var sendThread = (Thread)Member(keyboard, "SendThread");
+            for (int i = 0; i < 50 && sendThread.IsAlive; i++)
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open != keyboard)
+                        open.BeginInvoke(new MethodInvoker(open.Close));
+                Application.DoEvents();
+                Thread.Sleep(100);
+            }
+        }
+
         [Test]
         public void KeyboardLayoutIsSentInTheOrderChosen()
         {
@@ -91,23 +112,11 @@ namespace Tests
                 Click(keyboard, "btn18_Click", "btn48");
                 Click(keyboard, "button11_Click", "button12");
                 Click(keyboard, "btn18_Click", "btn16");
-                Click(keyboard, "btnSend_Click", null);
-                for (int i = 0; i < 50 && !register.Output.Contains("keyboard"); i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(100);
-                }
-                StringAssert.Contains("packet command 0x14, BCC1 ok, BCC2 ok: keyboard codes 1 18\n", register.Output);
-                // The send ends in its "Send Succeed" message box: close it as a user would.
-                var sendThread = (Thread)Member(keyboard, "SendThread");
-                for (int i = 0; i < 50 && sendThread.IsAlive; i++)
-                {
-                    foreach (Form open in Application.OpenForms)
-                        if (open != keyboard)
-                            open.BeginInvoke(new MethodInvoker(open.Close));
-                    Application.DoEvents();
-                    Thread.Sleep(100);
-                }
+                Send(keyboard, register, "keyboard codes 1 18\n");
+                // Defining one more position enables Send again.
+                Click(keyboard, "button11_Click", "button13");
+                Click(keyboard, "btn18_Click", "btn48");
+                Send(keyboard, register, "keyboard codes 1 18 1\n");
                 keyboard.Close();
             }
             SysConfig.COM = com;

@@ -90,7 +90,7 @@ namespace C10
             const string sqlExist = "DELETE FROM [data_Mem] WHERE [memID] = {0}";
             string aSQL = string.Format(sqlExist, item.id);
             const string sql = "INSERT INTO [data_Mem] (memID,memName,memPoints,memCode,memDeposit) VALUES({0},'{1}',{2},'{3}',{4})";
-            string aSQLDate = string.Format(sql, item.id, (item.name ?? string.Empty).Replace("'", "''"), item.points,
+            string aSQLDate = string.Format(System.Globalization.CultureInfo.InvariantCulture, sql, item.id, (item.name ?? string.Empty).Replace("'", "''"), item.points,
                                             (item.vipCode ?? string.Empty).Replace("'", "''"), item.deposit);
             List<string> items = new List<string>();
 
@@ -120,9 +120,9 @@ namespace C10
         public bool Update(Data_Mem item)
         {
             // The format indexes are not in SQL order: {0}, the memID, fills the WHERE clause at
-            // the end. Points and deposit go in bare, with the current culture's number format.
+            // the end. Points and deposit go in bare, with a point as decimal separator.
             const string sql = "UPDATE [data_Mem] SET memName='{1}',memPoints={2},memCode='{3}',memDeposit={4} WHERE memID={0}";
-            string aSQLDate = string.Format(sql, item.ID, (item.name ?? string.Empty).Replace("'", "''"), item.points,
+            string aSQLDate = string.Format(System.Globalization.CultureInfo.InvariantCulture, sql, item.ID, (item.name ?? string.Empty).Replace("'", "''"), item.points,
                                             (item.VipCode ?? string.Empty).Replace("'", "''"), item.deposit);
             try
             {

@@ -260,9 +260,9 @@ namespace C10
             const string sql =
                 "INSERT INTO [data_Shortcut] (PluID,PluName,PluPrice,OwnerDep,BarCode,VipPrice,Store,SafeStore,CostPrice) VALUES({0},'{1}',{2},{3},'{4}','{5}','{6}','{7}','{8}')";
             // VipPrice, Store, SafeStore and CostPrice go in as quoted literals, while PluPrice
-            // and OwnerDep go in bare. string.Format writes every number with the current
-            // culture's decimal separator.
-            string aSQLDate = string.Format(sql, item.pluID, (item.name ?? string.Empty).Replace("'", "''"), item.price, item.ownerDep,
+            // and OwnerDep go in bare. string.Format writes every number with a point as decimal
+            // separator.
+            string aSQLDate = string.Format(System.Globalization.CultureInfo.InvariantCulture, sql, item.pluID, (item.name ?? string.Empty).Replace("'", "''"), item.price, item.ownerDep,
                                             (item.barCode ?? string.Empty).Replace("'", "''"),
                                             item.VipPrice, item.store, item.safeStore, item.costPrice);
             var items = new List<string>();

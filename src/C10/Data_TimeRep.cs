@@ -104,7 +104,7 @@ namespace C10
         public bool Add(Data_TimeRep item)
         {
             //插入至数据库
-            string strSqlAdd = string.Format("INSERT INTO [data_TimeRep] (TimeBegin,BillCount,ActualAmount) VALUES({0},{1},{2})",
+            string strSqlAdd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "INSERT INTO [data_TimeRep] (TimeBegin,BillCount,ActualAmount) VALUES({0},{1},{2})",
                  item.timeBegin, item.billCount,item.actualAmount);
             // Time is not set by this insert.
             List<string> list = new List<string>();

@@ -327,6 +327,7 @@ namespace C10
                         MessageBox.Show("Format Succeed", "System Info");
                     sPort.Close();
                     sPort.Open();
+                    sPort.Close();
                 }
             }
         }
@@ -346,6 +347,7 @@ namespace C10
                 // Wait SysConfig.Interval milliseconds after the time data is sent before
                 // reporting success. With 0 there is no wait.
                 Thread.Sleep(SysConfig.Interval);
+                sPort.Close();
                 if (SysConfig.Language == 1)
                     MessageBox.Show("时间同步成功", "系统提示");
                 else

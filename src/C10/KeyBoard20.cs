@@ -142,7 +142,7 @@ namespace C10
                 IAsyncResult r = BeginInvoke(d, new object[] {iPos});
                 try
                 {
-                    d.EndInvoke(r);
+                    EndInvoke(r);
                 }
                 catch
                 {
@@ -257,8 +257,6 @@ namespace C10
         private void KeyBoard20_Load(object sender, EventArgs e)
         {
             port = new SerialPort(SysConfig.COM, 9600, Parity.None);
-            // A Thread can be started only once, so each open of this form can send only once;
-            // btnSend_Click disables the button for that reason.
             SendThread = new Thread(SendFunc);
         }
 
@@ -276,6 +274,8 @@ namespace C10
             progressBar1.Visible = true;
             lblInfo.Visible = true;
 
+            // A Thread can be started only once, so each send gets a new one.
+            SendThread = new Thread(SendFunc);
             SendThread.Start();
 
             btnSend.Enabled = false;

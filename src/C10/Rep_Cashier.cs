@@ -21,7 +21,7 @@ namespace C10
             // Doubling single quotes keeps a name with an apostrophe inside the quoted literal. A
             // null name is stored as an empty string.
             string safeName = (item.cashierName ?? string.Empty).Replace("'", "''");
-            cmdQuery = string.Format(cmdQuery, new object[] { item.cashierID, safeName, item.cashierQty, item.cashierAmt });
+            cmdQuery = string.Format(System.Globalization.CultureInfo.InvariantCulture, cmdQuery, new object[] { item.cashierID, safeName, item.cashierQty, item.cashierAmt });
             List<string> list = new List<string>();
             list.Add(cmdQuery);
             try

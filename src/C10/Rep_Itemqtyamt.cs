@@ -120,10 +120,10 @@ namespace C10
             string strSqlDel = string.Format("DELETE FROM [rep_Itemqtyamt] WHERE [ItemID]  ="+item.itemID+"AND [Time] = #"+item.dt+"#");
          
             // The delete before this removes any row with the same item ID and dt, so one item and
-            // date keeps a single row. Single quotes in the name are doubled so it stays one
-            // literal; a null name is stored as empty.
-            string strSqlAdd = string.Format("INSERT INTO [rep_Itemqtyamt] (ItemID,ItemName,ItemQty,ItemAmt) VALUES({0},'{1}',{2},{3})",
-                 item.itemID,(item.name ?? "").Replace("'", "''"), item.itemQty,item.itemAmt);
+            // date keeps a single row; dt goes in as the same text. Single quotes in the name are
+            // doubled so it stays one literal; a null name is stored as empty.
+            string strSqlAdd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "INSERT INTO [rep_Itemqtyamt] (ItemID,ItemName,ItemQty,ItemAmt,[Time]) VALUES({0},'{1}',{2},{3},#{4}#)",
+                 item.itemID,(item.name ?? "").Replace("'", "''"), item.itemQty,item.itemAmt,item.dt.ToString());
             List<string> list = new List<string>();
             list.Add(strSqlDel);
             list.Add(strSqlAdd);

@@ -32,8 +32,8 @@ namespace C10
         Type type = Type.GetTypeFromProgID(NAME_EXCEL);
         if (type == null)
           throw new NotSupportedException("Excel.Application not installed.");
-        // This starts a separate Excel process. The workbook is closed and the reference dropped
-        // before GC.Collect so the runtime can release the COM objects it holds.
+        // This starts a separate Excel process. The workbook is closed, Excel quit and the reference
+        // dropped before GC.Collect so the runtime can release the COM objects it holds.
         object excel = Activator.CreateInstance(type);
         XLS xls = new XLS(excel);
         xls.Open(aFileName);
@@ -44,6 +44,7 @@ namespace C10
         finally
         {
           xls.Close();
+          CallMethod(excel, "Quit");
           excel = null;
           GC.Collect();
         }
@@ -84,6 +85,7 @@ namespace C10
         finally
         {
           xls.Close();
+          CallMethod(excel, "Quit");
           excel = null;
           GC.Collect();
         }
@@ -110,7 +112,8 @@ namespace C10
         try
         {
           key = Registry.ClassesRoot.OpenSubKey("Excel.Application\\CurVer", false);
-          s = key.GetValue("", null) as string;//"Excel.Application.12"
+          if (key != null)
+            s = key.GetValue("", null) as string;//"Excel.Application.12"
         }
         catch (Exception e)
         {
