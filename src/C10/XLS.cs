@@ -28,7 +28,7 @@ namespace C10
       {
         if (!File.Exists(aFileName))
           throw new ArgumentException(aFileName);
-        string ver = GetVersion();
+        GetVersion();
         Type type = Type.GetTypeFromProgID(NAME_EXCEL);
         if (type == null)
           throw new NotSupportedException("Excel.Application not installed.");
@@ -71,7 +71,7 @@ namespace C10
         if (String.IsNullOrEmpty(aFileName))
           throw new ArgumentNullException("FileName");
 
-        string ver = GetVersion();
+        GetVersion();
         Type type = Type.GetTypeFromProgID(NAME_EXCEL);
         if (type == null)
           throw new NotSupportedException("Excel.Application not installed.");
@@ -132,12 +132,12 @@ namespace C10
       return excelVersion;
     }
 
-    internal static object GetPorperty(object aObj, string aName, params object[] aArgs)
+    internal static object GetProperty(object aObj, string aName, params object[] aArgs)
     {
       return aObj.GetType().InvokeMember(aName, BindingFlags.GetProperty, null, aObj, aArgs);
     }
 
-    internal static object SetPorperty(object aObj, string aName, object aValue)
+    internal static object SetProperty(object aObj, string aName, object aValue)
     {
       // Assigning a COM property late-bound needs PutDispProperty; SetProperty would not reach the
       // dispatch setter.
@@ -149,7 +149,7 @@ namespace C10
       return aObj.GetType().InvokeMember(aName, BindingFlags.InvokeMethod, null, aObj, aArgs);
     }
 
-    public string Version { get { return GetPorperty(excel, "Version") as string; } }
+    public string Version { get { return GetProperty(excel, "Version") as string; } }
     public int Count
     {
       get
@@ -158,8 +158,8 @@ namespace C10
         {
           try
           {
-            object ws = GetPorperty(workbook, "Worksheets");
-            return (int)GetPorperty(ws, "Count");
+            object ws = GetProperty(workbook, "Worksheets");
+            return (int)GetProperty(ws, "Count");
           }
           catch (Exception e)
           {
@@ -180,7 +180,7 @@ namespace C10
       // Only one workbook is held at a time, so any earlier one is closed, without saving, before
       // opening.
       Close();
-      workbook = CallMethod(GetPorperty(excel, "Workbooks"), "Open", aFileName);
+      workbook = CallMethod(GetProperty(excel, "Workbooks"), "Open", aFileName);
       return workbook;
     }
 
@@ -206,14 +206,14 @@ namespace C10
       if(workbook == null)
         throw new ArgumentNullException("File not opened");
       
-      string fn = (string)GetPorperty(workbook, "FullName");
+      string fn = (string)GetProperty(workbook, "FullName");
       // With the same path the workbook is saved in place. Otherwise a copy is written, and the
       // workbook keeps its own name, so the returned FullName is not aFileName.
       if (String.IsNullOrEmpty(aFileName) || String.Compare(aFileName, fn, StringComparison.OrdinalIgnoreCase) == 0)
         CallMethod(workbook, "Save");
       else
         CallMethod(workbook, "SaveCopyAs", aFileName);
-      return (string)GetPorperty(workbook, "FullName");
+      return (string)GetProperty(workbook, "FullName");
     }
     
     public object this[string aName]
@@ -222,13 +222,13 @@ namespace C10
       {
         if (workbook != null)
         {
-          object ws = GetPorperty(workbook, "Worksheets");
-          int n = (int)GetPorperty(ws, "Count");
+          object ws = GetProperty(workbook, "Worksheets");
+          int n = (int)GetProperty(ws, "Count");
           // Excel collections are 1-based.
           for (int i = 1; i <= n; i++)
           {
-            object obj = GetPorperty(ws, "Item", i);
-            if (String.Compare(aName, (string)GetPorperty(obj, "Name"), StringComparison.OrdinalIgnoreCase) == 0)
+            object obj = GetProperty(ws, "Item", i);
+            if (String.Compare(aName, (string)GetProperty(obj, "Name"), StringComparison.OrdinalIgnoreCase) == 0)
               return obj;
           }
         }
@@ -241,8 +241,8 @@ namespace C10
       if (workbook == null)
         return null;
       
-      object ws = GetPorperty(workbook, "Worksheets");
-      int n = (int)GetPorperty(ws, "Count");
+      object ws = GetProperty(workbook, "Worksheets");
+      int n = (int)GetProperty(ws, "Count");
       List<List<object>> data = new List<List<object>>();
       string sheetName = null;
       List<object> rec = new List<object>();
@@ -254,8 +254,8 @@ namespace C10
       object[,] dt = new object[remToLine, remToCol];
 
       //Name sheet
-      object sheet = GetPorperty(ws, "Item", 1);
-      sheetName = GetPorperty(sheet, "Name").ToString();
+      object sheet = GetProperty(ws, "Item", 1);
+      sheetName = GetProperty(sheet, "Name").ToString();
       for (int lin = 1, check = 0; check < remToLine; lin++)
       {
         int empty = 0;
@@ -263,10 +263,10 @@ namespace C10
         // holds a value. Once that cell is empty, the block is still added and the row ends.
         for (int colA = 1, colB = 7; empty < remToLine; colA += 7, colB += 7)
         {
-          object cellA = GetPorperty(sheet, "Cells", lin, colA);
-          object cellB = GetPorperty(sheet, "Cells", lin, colB);
-          object odtRange = GetPorperty(sheet, "Range", cellA, cellB);
-          dt = GetPorperty(odtRange, "Value", Type.Missing) as object[,];
+          object cellA = GetProperty(sheet, "Cells", lin, colA);
+          object cellB = GetProperty(sheet, "Cells", lin, colB);
+          object odtRange = GetProperty(sheet, "Range", cellA, cellB);
+          dt = GetProperty(odtRange, "Value", Type.Missing) as object[,];
 
           //Columns
           for (int col = remToCol; col > 0; col--)
@@ -305,7 +305,7 @@ namespace C10
 
     public void Write(List<List<object>> aData)
     {
-      workbook = CallMethod(GetPorperty(excel, "Workbooks"), "Add", Type.Missing);
+      workbook = CallMethod(GetProperty(excel, "Workbooks"), "Add", Type.Missing);
       string sheetName = null;
       List<List<object>> todo = new List<List<object>>();
       // Only one pass runs, so everything goes to the active sheet of the new workbook.
@@ -315,11 +315,11 @@ namespace C10
         sheetName = "PLU Export Info";
         object ws;
         if (i == 0)
-          ws = GetPorperty(workbook, "ActiveSheet");
+          ws = GetProperty(workbook, "ActiveSheet");
         else
-          ws = CallMethod(GetPorperty(workbook, "Worksheets"), "Add", Type.Missing);
+          ws = CallMethod(GetProperty(workbook, "Worksheets"), "Add", Type.Missing);
         
-        SetPorperty(ws, "Name", sheetName);
+        SetProperty(ws, "Name", sheetName);
         int rows = todo.Count;
         // The block is as wide as the longest row. Shorter rows leave nulls on their right.
         int cols = 0;
@@ -341,11 +341,11 @@ namespace C10
             values[numrec, atr] = "'" + objvalue[atr];
           }
         }
-        object min = GetPorperty(ws, "Cells", 1, 1);
-        object max = GetPorperty(ws, "Cells", rows, cols);
-        object range = GetPorperty(ws, "Range", min, max);
+        object min = GetProperty(ws, "Cells", 1, 1);
+        object max = GetProperty(ws, "Cells", rows, cols);
+        object range = GetProperty(ws, "Range", min, max);
         // All values are written in one assignment instead of one COM call per cell.
-        SetPorperty(range, "Value", values);
+        SetProperty(range, "Value", values);
       }
     }
   }
