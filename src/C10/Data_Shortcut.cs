@@ -291,7 +291,7 @@ namespace C10
         /// Runs the given statement unchanged and returns its rows under the table name
         /// Data_Shortcut. On failure it shows a message in the chosen language and returns null.
         /// </summary>
-        public DataSet Serach(string aSQL)
+        public DataSet Search(string aSQL)
         {
             try
             {

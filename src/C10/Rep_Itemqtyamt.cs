@@ -148,7 +148,7 @@ namespace C10
         }
 
         //根据SQL语句查询 返回DataSet
-        public System.Data.DataSet Serach(string aSQL)
+        public System.Data.DataSet Search(string aSQL)
         {
             try
             {
