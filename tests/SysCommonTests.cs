@@ -108,14 +108,14 @@ namespace Tests
             {
                 keyboard.Show();
                 // Position 1 gets key "1" (tag 1); position 2 gets the first function of tag 1846.
-                Click(keyboard, "button11_Click", "button14");
-                Click(keyboard, "btn18_Click", "btn48");
-                Click(keyboard, "button11_Click", "button12");
-                Click(keyboard, "btn18_Click", "btn16");
+                Click(keyboard, "Position_Click", "button14");
+                Click(keyboard, "Key_Click", "btn48");
+                Click(keyboard, "Position_Click", "button12");
+                Click(keyboard, "Key_Click", "btn16");
                 Send(keyboard, register, "keyboard codes 1 18\n");
                 // Defining one more position enables Send again.
-                Click(keyboard, "button11_Click", "button13");
-                Click(keyboard, "btn18_Click", "btn48");
+                Click(keyboard, "Position_Click", "button13");
+                Click(keyboard, "Key_Click", "btn48");
                 Send(keyboard, register, "keyboard codes 1 18 1\n");
                 keyboard.Close();
             }

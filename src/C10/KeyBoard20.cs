@@ -88,8 +88,8 @@ namespace C10
         private Thread SendThread;
         private SerialPort port;
         private bool isTarget;
-        private Button btn1;
-        private Button btn2;
+        private Button btnPosition;
+        private Button btnKey;
         private Button button20;
         private Button button21;
         private Button button22;
@@ -286,21 +286,21 @@ namespace C10
             Close();
         }
 
-        private void button11_Click(object sender, EventArgs e)
+        private void Position_Click(object sender, EventArgs e)
         {
-            // Grows the form to show the key choices; btn18_Click shrinks it again by the same
+            // Grows the form to show the key choices; Key_Click shrinks it again by the same
             // 330.
             if (Height < 300)
                 Height += 330;
 
             cmbFunc.SelectedIndex = 0;
 
-            // Remembers the key position that the next btn18_Click will redefine; btn18_Click
+            // Remembers the key position that the next Key_Click will redefine; Key_Click
             // relies on it being set.
-            btn1 = (Button) sender;
+            btnPosition = (Button) sender;
 
             // Tag 100 marks a position that only accepts keys with four-character tags.
-            if (int.Parse(btn1.Tag.ToString()) == 100)
+            if (int.Parse(btnPosition.Tag.ToString()) == 100)
                 isTarget = true;
             else
             {
@@ -313,16 +313,16 @@ namespace C10
         /// four-character tag packs two codes: "1846" gives 18 as first function and 46 as second.
         /// A shorter tag such as "78" gives 78 either way.
         /// </summary>
-        private void btn18_Click(object sender, EventArgs e)
+        private void Key_Click(object sender, EventArgs e)
         {
-            btn2 = (Button) sender;
+            btnKey = (Button) sender;
 
             int save;
 
 
             if (isTarget)
             {
-                if (btn2.Tag.ToString().Length < 4)
+                if (btnKey.Tag.ToString().Length < 4)
                 {
                     if (SysConfig.Language == 1)
                     {
@@ -335,9 +335,9 @@ namespace C10
                     return;
                 }
             }
-            if (int.Parse(btn2.Tag.ToString()) >= 0 && int.Parse(btn2.Tag.ToString()) <= 11)
+            if (int.Parse(btnKey.Tag.ToString()) >= 0 && int.Parse(btnKey.Tag.ToString()) <= 11)
             {
-                save = int.Parse(btn2.Tag.ToString());
+                save = int.Parse(btnKey.Tag.ToString());
             }
             else
             {
@@ -345,13 +345,13 @@ namespace C10
                 // first-function code.
                 if (cmbFunc.SelectedItem.ToString() == "第二功能")
                 {
-                    if (btn2.Tag.ToString().Length == 4)
-                        save = int.Parse(btn2.Tag.ToString().Substring(2, 2));
+                    if (btnKey.Tag.ToString().Length == 4)
+                        save = int.Parse(btnKey.Tag.ToString().Substring(2, 2));
                     else
-                        save = int.Parse(btn2.Tag.ToString());
+                        save = int.Parse(btnKey.Tag.ToString());
                 }
                 else
-                    save = int.Parse(btn2.Tag.ToString().Substring(0, 2));
+                    save = int.Parse(btnKey.Tag.ToString().Substring(0, 2));
             }
 
             // Caps the layout at 18 codes to fit bytes 12-30 of the packet.
@@ -363,14 +363,14 @@ namespace C10
                 if (theList.Count > 1)
                     btnSend.Enabled = true;
 
-                if (btn2.BackColor != SystemColors.Control)
-                    btn1.BackColor = btn2.BackColor;
+                if (btnKey.BackColor != SystemColors.Control)
+                    btnPosition.BackColor = btnKey.BackColor;
                 else
-                    btn1.BackColor = SystemColors.ButtonShadow;
+                    btnPosition.BackColor = SystemColors.ButtonShadow;
 
-                btn1.Text = btn2.Text;
+                btnPosition.Text = btnKey.Text;
 
-                btn1.FlatAppearance.BorderColor = System.Drawing.Color.Blue;
+                btnPosition.FlatAppearance.BorderColor = System.Drawing.Color.Blue;
 
                 if (Height - 330 > 0)
                     Height -= 330;
@@ -391,7 +391,7 @@ namespace C10
         /// <summary>
         /// Handler for keys that cannot be placed on the keyboard.
         /// </summary>
-        private void btn70_Click(object sender, EventArgs e)
+        private void LockedKey_Click(object sender, EventArgs e)
         {
             if (SysConfig.Language == 1)
             {
@@ -829,7 +829,7 @@ namespace C10
             this.btn16.Name = "btn16";
             this.btn16.Tag = "1846";
             this.btn16.UseVisualStyleBackColor = true;
-            this.btn16.Click += new System.EventHandler(this.btn18_Click);
+            this.btn16.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn82
             // 
@@ -839,7 +839,7 @@ namespace C10
             this.btn82.Name = "btn82";
             this.btn82.Tag = "7694";
             this.btn82.UseVisualStyleBackColor = false;
-            this.btn82.Click += new System.EventHandler(this.btn18_Click);
+            this.btn82.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn81
             // 
@@ -849,7 +849,7 @@ namespace C10
             this.btn81.Name = "btn81";
             this.btn81.Tag = "78";
             this.btn81.UseVisualStyleBackColor = false;
-            this.btn81.Click += new System.EventHandler(this.btn18_Click);
+            this.btn81.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn72
             // 
@@ -859,7 +859,7 @@ namespace C10
             this.btn72.Name = "btn72";
             this.btn72.Tag = "7593";
             this.btn72.UseVisualStyleBackColor = false;
-            this.btn72.Click += new System.EventHandler(this.btn18_Click);
+            this.btn72.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn61
             // 
@@ -869,7 +869,7 @@ namespace C10
             this.btn61.Name = "btn61";
             this.btn61.Tag = "9";
             this.btn61.UseVisualStyleBackColor = false;
-            this.btn61.Click += new System.EventHandler(this.btn18_Click);
+            this.btn61.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn60
             // 
@@ -879,7 +879,7 @@ namespace C10
             this.btn60.Name = "btn60";
             this.btn60.Tag = "74";
             this.btn60.UseVisualStyleBackColor = false;
-            this.btn60.Click += new System.EventHandler(this.btn18_Click);
+            this.btn60.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn80
             // 
@@ -889,7 +889,7 @@ namespace C10
             this.btn80.Name = "btn80";
             this.btn80.Tag = "78";
             this.btn80.UseVisualStyleBackColor = false;
-            this.btn80.Click += new System.EventHandler(this.btn18_Click);
+            this.btn80.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn73
             // 
@@ -899,7 +899,7 @@ namespace C10
             this.btn73.Name = "btn73";
             this.btn73.Tag = "73";
             this.btn73.UseVisualStyleBackColor = false;
-            this.btn73.Click += new System.EventHandler(this.btn70_Click);
+            this.btn73.Click += new System.EventHandler(this.LockedKey_Click);
             // 
             // btn74
             // 
@@ -909,7 +909,7 @@ namespace C10
             this.btn74.Name = "btn74";
             this.btn74.Tag = "74";
             this.btn74.UseVisualStyleBackColor = false;
-            this.btn74.Click += new System.EventHandler(this.btn70_Click);
+            this.btn74.Click += new System.EventHandler(this.LockedKey_Click);
             // 
             // btn71
             // 
@@ -919,7 +919,7 @@ namespace C10
             this.btn71.Name = "btn71";
             this.btn71.Tag = "71";
             this.btn71.UseVisualStyleBackColor = false;
-            this.btn71.Click += new System.EventHandler(this.btn70_Click);
+            this.btn71.Click += new System.EventHandler(this.LockedKey_Click);
             // 
             // btn18
             // 
@@ -929,7 +929,7 @@ namespace C10
             this.btn18.Name = "btn18";
             this.btn18.Tag = "73";
             this.btn18.UseVisualStyleBackColor = false;
-            this.btn18.Click += new System.EventHandler(this.btn18_Click);
+            this.btn18.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn27
             // 
@@ -939,7 +939,7 @@ namespace C10
             this.btn27.Name = "btn27";
             this.btn27.Tag = "69";
             this.btn27.UseVisualStyleBackColor = false;
-            this.btn27.Click += new System.EventHandler(this.btn18_Click);
+            this.btn27.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn28
             // 
@@ -949,7 +949,7 @@ namespace C10
             this.btn28.Name = "btn28";
             this.btn28.Tag = "7";
             this.btn28.UseVisualStyleBackColor = false;
-            this.btn28.Click += new System.EventHandler(this.btn18_Click);
+            this.btn28.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn29
             // 
@@ -959,7 +959,7 @@ namespace C10
             this.btn29.Name = "btn29";
             this.btn29.Tag = "8";
             this.btn29.UseVisualStyleBackColor = false;
-            this.btn29.Click += new System.EventHandler(this.btn18_Click);
+            this.btn29.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn62
             // 
@@ -969,7 +969,7 @@ namespace C10
             this.btn62.Name = "btn62";
             this.btn62.Tag = "6";
             this.btn62.UseVisualStyleBackColor = false;
-            this.btn62.Click += new System.EventHandler(this.btn18_Click);
+            this.btn62.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn39
             // 
@@ -979,7 +979,7 @@ namespace C10
             this.btn39.Name = "btn39";
             this.btn39.Tag = "5";
             this.btn39.UseVisualStyleBackColor = false;
-            this.btn39.Click += new System.EventHandler(this.btn18_Click);
+            this.btn39.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn38
             // 
@@ -989,7 +989,7 @@ namespace C10
             this.btn38.Name = "btn38";
             this.btn38.Tag = "4";
             this.btn38.UseVisualStyleBackColor = false;
-            this.btn38.Click += new System.EventHandler(this.btn18_Click);
+            this.btn38.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn63
             // 
@@ -999,7 +999,7 @@ namespace C10
             this.btn63.Name = "btn63";
             this.btn63.Tag = "3";
             this.btn63.UseVisualStyleBackColor = false;
-            this.btn63.Click += new System.EventHandler(this.btn18_Click);
+            this.btn63.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn49
             // 
@@ -1009,7 +1009,7 @@ namespace C10
             this.btn49.Name = "btn49";
             this.btn49.Tag = "2";
             this.btn49.UseVisualStyleBackColor = false;
-            this.btn49.Click += new System.EventHandler(this.btn18_Click);
+            this.btn49.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn48
             // 
@@ -1019,7 +1019,7 @@ namespace C10
             this.btn48.Name = "btn48";
             this.btn48.Tag = "1";
             this.btn48.UseVisualStyleBackColor = false;
-            this.btn48.Click += new System.EventHandler(this.btn18_Click);
+            this.btn48.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn64
             // 
@@ -1029,7 +1029,7 @@ namespace C10
             this.btn64.Name = "btn64";
             this.btn64.Tag = "11";
             this.btn64.UseVisualStyleBackColor = false;
-            this.btn64.Click += new System.EventHandler(this.btn18_Click);
+            this.btn64.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn58
             // 
@@ -1039,7 +1039,7 @@ namespace C10
             this.btn58.Name = "btn58";
             this.btn58.Tag = "10";
             this.btn58.UseVisualStyleBackColor = false;
-            this.btn58.Click += new System.EventHandler(this.btn18_Click);
+            this.btn58.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn57
             // 
@@ -1049,7 +1049,7 @@ namespace C10
             this.btn57.Name = "btn57";
             this.btn57.Tag = "0";
             this.btn57.UseVisualStyleBackColor = false;
-            this.btn57.Click += new System.EventHandler(this.btn18_Click);
+            this.btn57.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn47
             // 
@@ -1059,7 +1059,7 @@ namespace C10
             this.btn47.Name = "btn47";
             this.btn47.Tag = "71";
             this.btn47.UseVisualStyleBackColor = false;
-            this.btn47.Click += new System.EventHandler(this.btn18_Click);
+            this.btn47.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn17
             // 
@@ -1069,7 +1069,7 @@ namespace C10
             this.btn17.Name = "btn17";
             this.btn17.Tag = "68";
             this.btn17.UseVisualStyleBackColor = false;
-            this.btn17.Click += new System.EventHandler(this.btn18_Click);
+            this.btn17.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn56
             // 
@@ -1079,7 +1079,7 @@ namespace C10
             this.btn56.Name = "btn56";
             this.btn56.Tag = "72";
             this.btn56.UseVisualStyleBackColor = false;
-            this.btn56.Click += new System.EventHandler(this.btn18_Click);
+            this.btn56.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn37
             // 
@@ -1089,7 +1089,7 @@ namespace C10
             this.btn37.Name = "btn37";
             this.btn37.Tag = "70";
             this.btn37.UseVisualStyleBackColor = false;
-            this.btn37.Click += new System.EventHandler(this.btn18_Click);
+            this.btn37.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn70
             // 
@@ -1099,7 +1099,7 @@ namespace C10
             this.btn70.Name = "btn70";
             this.btn70.Tag = "70";
             this.btn70.UseVisualStyleBackColor = false;
-            this.btn70.Click += new System.EventHandler(this.btn70_Click);
+            this.btn70.Click += new System.EventHandler(this.LockedKey_Click);
             // 
             // btn13
             // 
@@ -1108,7 +1108,7 @@ namespace C10
             this.btn13.Name = "btn13";
             this.btn13.Tag = "1543";
             this.btn13.UseVisualStyleBackColor = true;
-            this.btn13.Click += new System.EventHandler(this.btn18_Click);
+            this.btn13.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn12
             // 
@@ -1117,7 +1117,7 @@ namespace C10
             this.btn12.Name = "btn12";
             this.btn12.Tag = "1442";
             this.btn12.UseVisualStyleBackColor = true;
-            this.btn12.Click += new System.EventHandler(this.btn18_Click);
+            this.btn12.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn15
             // 
@@ -1126,7 +1126,7 @@ namespace C10
             this.btn15.Name = "btn15";
             this.btn15.Tag = "1745";
             this.btn15.UseVisualStyleBackColor = true;
-            this.btn15.Click += new System.EventHandler(this.btn18_Click);
+            this.btn15.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn11
             // 
@@ -1135,7 +1135,7 @@ namespace C10
             this.btn11.Name = "btn11";
             this.btn11.Tag = "1341";
             this.btn11.UseVisualStyleBackColor = true;
-            this.btn11.Click += new System.EventHandler(this.btn18_Click);
+            this.btn11.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn14
             // 
@@ -1144,7 +1144,7 @@ namespace C10
             this.btn14.Name = "btn14";
             this.btn14.Tag = "1644";
             this.btn14.UseVisualStyleBackColor = true;
-            this.btn14.Click += new System.EventHandler(this.btn18_Click);
+            this.btn14.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn10
             // 
@@ -1153,7 +1153,7 @@ namespace C10
             this.btn10.Name = "btn10";
             this.btn10.Tag = "1240";
             this.btn10.UseVisualStyleBackColor = true;
-            this.btn10.Click += new System.EventHandler(this.btn18_Click);
+            this.btn10.Click += new System.EventHandler(this.Key_Click);
             // 
             // btnExit
             // 
@@ -1176,7 +1176,7 @@ namespace C10
             this.button19.Name = "button19";
             this.button19.Tag = "100";
             this.button19.UseVisualStyleBackColor = false;
-            this.button19.Click += new System.EventHandler(this.button11_Click);
+            this.button19.Click += new System.EventHandler(this.Position_Click);
             // 
             // lblInfo
             // 
@@ -1195,7 +1195,7 @@ namespace C10
             this.button1.Name = "button1";
             this.button1.Tag = "117";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button11_Click);
+            this.button1.Click += new System.EventHandler(this.Position_Click);
             // 
             // button3
             // 
@@ -1204,7 +1204,7 @@ namespace C10
             this.button3.Name = "button3";
             this.button3.Tag = "114";
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button11_Click);
+            this.button3.Click += new System.EventHandler(this.Position_Click);
             // 
             // button5
             // 
@@ -1213,7 +1213,7 @@ namespace C10
             this.button5.Name = "button5";
             this.button5.Tag = "113";
             this.button5.UseVisualStyleBackColor = true;
-            this.button5.Click += new System.EventHandler(this.button11_Click);
+            this.button5.Click += new System.EventHandler(this.Position_Click);
             // 
             // button7
             // 
@@ -1222,7 +1222,7 @@ namespace C10
             this.button7.Name = "button7";
             this.button7.Tag = "116";
             this.button7.UseVisualStyleBackColor = true;
-            this.button7.Click += new System.EventHandler(this.button11_Click);
+            this.button7.Click += new System.EventHandler(this.Position_Click);
             // 
             // button13
             // 
@@ -1231,7 +1231,7 @@ namespace C10
             this.button13.Name = "button13";
             this.button13.Tag = "112";
             this.button13.UseVisualStyleBackColor = true;
-            this.button13.Click += new System.EventHandler(this.button11_Click);
+            this.button13.Click += new System.EventHandler(this.Position_Click);
             // 
             // button15
             // 
@@ -1240,7 +1240,7 @@ namespace C10
             this.button15.Name = "button15";
             this.button15.Tag = "115";
             this.button15.UseVisualStyleBackColor = true;
-            this.button15.Click += new System.EventHandler(this.button11_Click);
+            this.button15.Click += new System.EventHandler(this.Position_Click);
             // 
             // groupBox1
             // 
@@ -1278,7 +1278,7 @@ namespace C10
             this.button16.Name = "button16";
             this.button16.Tag = "111";
             this.button16.UseVisualStyleBackColor = true;
-            this.button16.Click += new System.EventHandler(this.button11_Click);
+            this.button16.Click += new System.EventHandler(this.Position_Click);
             // 
             // button17
             // 
@@ -1287,7 +1287,7 @@ namespace C10
             this.button17.Name = "button17";
             this.button17.Tag = "118";
             this.button17.UseVisualStyleBackColor = true;
-            this.button17.Click += new System.EventHandler(this.button11_Click);
+            this.button17.Click += new System.EventHandler(this.Position_Click);
             // 
             // button18
             // 
@@ -1296,7 +1296,7 @@ namespace C10
             this.button18.Name = "button18";
             this.button18.Tag = "110";
             this.button18.UseVisualStyleBackColor = true;
-            this.button18.Click += new System.EventHandler(this.button11_Click);
+            this.button18.Click += new System.EventHandler(this.Position_Click);
             // 
             // button4
             // 
@@ -1305,7 +1305,7 @@ namespace C10
             this.button4.Name = "button4";
             this.button4.Tag = "108";
             this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button11_Click);
+            this.button4.Click += new System.EventHandler(this.Position_Click);
             // 
             // button6
             // 
@@ -1314,7 +1314,7 @@ namespace C10
             this.button6.Name = "button6";
             this.button6.Tag = "105";
             this.button6.UseVisualStyleBackColor = true;
-            this.button6.Click += new System.EventHandler(this.button11_Click);
+            this.button6.Click += new System.EventHandler(this.Position_Click);
             // 
             // button8
             // 
@@ -1323,7 +1323,7 @@ namespace C10
             this.button8.Name = "button8";
             this.button8.Tag = "104";
             this.button8.UseVisualStyleBackColor = true;
-            this.button8.Click += new System.EventHandler(this.button11_Click);
+            this.button8.Click += new System.EventHandler(this.Position_Click);
             // 
             // button9
             // 
@@ -1332,7 +1332,7 @@ namespace C10
             this.button9.Name = "button9";
             this.button9.Tag = "107";
             this.button9.UseVisualStyleBackColor = true;
-            this.button9.Click += new System.EventHandler(this.button11_Click);
+            this.button9.Click += new System.EventHandler(this.Position_Click);
             // 
             // button10
             // 
@@ -1341,7 +1341,7 @@ namespace C10
             this.button10.Name = "button10";
             this.button10.Tag = "103";
             this.button10.UseVisualStyleBackColor = true;
-            this.button10.Click += new System.EventHandler(this.button11_Click);
+            this.button10.Click += new System.EventHandler(this.Position_Click);
             // 
             // button11
             // 
@@ -1350,7 +1350,7 @@ namespace C10
             this.button11.Name = "button11";
             this.button11.Tag = "106";
             this.button11.UseVisualStyleBackColor = true;
-            this.button11.Click += new System.EventHandler(this.button11_Click);
+            this.button11.Click += new System.EventHandler(this.Position_Click);
             // 
             // button12
             // 
@@ -1359,7 +1359,7 @@ namespace C10
             this.button12.Name = "button12";
             this.button12.Tag = "102";
             this.button12.UseVisualStyleBackColor = true;
-            this.button12.Click += new System.EventHandler(this.button11_Click);
+            this.button12.Click += new System.EventHandler(this.Position_Click);
             // 
             // button2
             // 
@@ -1368,7 +1368,7 @@ namespace C10
             this.button2.Name = "button2";
             this.button2.Tag = "109";
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button11_Click);
+            this.button2.Click += new System.EventHandler(this.Position_Click);
             // 
             // button14
             // 
@@ -1377,7 +1377,7 @@ namespace C10
             this.button14.Name = "button14";
             this.button14.Tag = "101";
             this.button14.UseVisualStyleBackColor = true;
-            this.button14.Click += new System.EventHandler(this.button11_Click);
+            this.button14.Click += new System.EventHandler(this.Position_Click);
             // 
             // groupBox3
             // 

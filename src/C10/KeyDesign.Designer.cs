@@ -173,7 +173,7 @@ namespace C10
             this.btn54.Tag = "-";
             this.btn54.Text = "计数/-10";
             this.btn54.UseVisualStyleBackColor = false;
-            this.btn54.Click += new System.EventHandler(this.btn10_Click);
+            this.btn54.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn46
             // 
@@ -186,7 +186,7 @@ namespace C10
             this.btn46.Tag = "3967";
             this.btn46.Text = "]    套餐7";
             this.btn46.UseVisualStyleBackColor = true;
-            this.btn46.Click += new System.EventHandler(this.btn10_Click);
+            this.btn46.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn36
             // 
@@ -199,7 +199,7 @@ namespace C10
             this.btn36.Tag = "3260";
             this.btn36.Text = "u    部类21";
             this.btn36.UseVisualStyleBackColor = true;
-            this.btn36.Click += new System.EventHandler(this.btn10_Click);
+            this.btn36.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn26
             // 
@@ -212,7 +212,7 @@ namespace C10
             this.btn26.Tag = "2553";
             this.btn26.Text = "n    部类14";
             this.btn26.UseVisualStyleBackColor = true;
-            this.btn26.Click += new System.EventHandler(this.btn10_Click);
+            this.btn26.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn16
             // 
@@ -225,7 +225,7 @@ namespace C10
             this.btn16.Tag = "1846";
             this.btn16.Text = "g    部类7";
             this.btn16.UseVisualStyleBackColor = true;
-            this.btn16.Click += new System.EventHandler(this.btn10_Click);
+            this.btn16.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn82
             // 
@@ -239,7 +239,7 @@ namespace C10
             this.btn82.Tag = "7694";
             this.btn82.Text = "加收/折扣";
             this.btn82.UseVisualStyleBackColor = false;
-            this.btn82.Click += new System.EventHandler(this.btn10_Click);
+            this.btn82.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn81
             // 
@@ -253,7 +253,7 @@ namespace C10
             this.btn81.Tag = "78";
             this.btn81.Text = "打印/走纸";
             this.btn81.UseVisualStyleBackColor = false;
-            this.btn81.Click += new System.EventHandler(this.btn10_Click);
+            this.btn81.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn51
             // 
@@ -268,7 +268,7 @@ namespace C10
             this.btn51.Tag = "切换";
             this.btn51.Text = "切换";
             this.btn51.UseVisualStyleBackColor = false;
-            this.btn51.Click += new System.EventHandler(this.btn10_Click);
+            this.btn51.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn53
             // 
@@ -283,7 +283,7 @@ namespace C10
             this.btn53.Tag = "累加/+1";
             this.btn53.Text = "累加/+1";
             this.btn53.UseVisualStyleBackColor = false;
-            this.btn53.Click += new System.EventHandler(this.btn10_Click);
+            this.btn53.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn52
             // 
@@ -298,7 +298,7 @@ namespace C10
             this.btn52.Tag = "预置";
             this.btn52.Text = "预置";
             this.btn52.UseVisualStyleBackColor = false;
-            this.btn52.Click += new System.EventHandler(this.btn10_Click);
+            this.btn52.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn50
             // 
@@ -313,7 +313,7 @@ namespace C10
             this.btn50.Tag = "功能";
             this.btn50.Text = "功能";
             this.btn50.UseVisualStyleBackColor = false;
-            this.btn50.Click += new System.EventHandler(this.btn10_Click);
+            this.btn50.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn55
             // 
@@ -328,7 +328,7 @@ namespace C10
             this.btn55.Tag = "复位";
             this.btn55.Text = "复位";
             this.btn55.UseVisualStyleBackColor = false;
-            this.btn55.Click += new System.EventHandler(this.btn10_Click);
+            this.btn55.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn72
             // 
@@ -342,7 +342,7 @@ namespace C10
             this.btn72.Tag = "7593";
             this.btn72.Text = "开台/转台";
             this.btn72.UseVisualStyleBackColor = false;
-            this.btn72.Click += new System.EventHandler(this.btn10_Click);
+            this.btn72.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn61
             // 
@@ -356,7 +356,7 @@ namespace C10
             this.btn61.Tag = "9";
             this.btn61.Text = "9";
             this.btn61.UseVisualStyleBackColor = false;
-            this.btn61.Click += new System.EventHandler(this.btn10_Click);
+            this.btn61.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn60
             // 
@@ -370,7 +370,7 @@ namespace C10
             this.btn60.Tag = "74";
             this.btn60.Text = "乘/去零 <—";
             this.btn60.UseVisualStyleBackColor = false;
-            this.btn60.Click += new System.EventHandler(this.btn10_Click);
+            this.btn60.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn80
             // 
@@ -384,7 +384,7 @@ namespace C10
             this.btn80.Tag = "78";
             this.btn80.Text = "变价/ 口味";
             this.btn80.UseVisualStyleBackColor = false;
-            this.btn80.Click += new System.EventHandler(this.btn10_Click);
+            this.btn80.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn73
             // 
@@ -398,7 +398,7 @@ namespace C10
             this.btn73.Tag = "73";
             this.btn73.Text = "小计/确认";
             this.btn73.UseVisualStyleBackColor = false;
-            this.btn73.Click += new System.EventHandler(this.btn10_Click);
+            this.btn73.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn74
             // 
@@ -412,7 +412,7 @@ namespace C10
             this.btn74.Tag = "74";
             this.btn74.Text = "现金/开箱";
             this.btn74.UseVisualStyleBackColor = false;
-            this.btn74.Click += new System.EventHandler(this.btn10_Click);
+            this.btn74.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn71
             // 
@@ -426,7 +426,7 @@ namespace C10
             this.btn71.Tag = "71";
             this.btn71.Text = "↓暂结/清单";
             this.btn71.UseVisualStyleBackColor = false;
-            this.btn71.Click += new System.EventHandler(this.btn10_Click);
+            this.btn71.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn18
             // 
@@ -440,7 +440,7 @@ namespace C10
             this.btn18.Tag = "73";
             this.btn18.Text = "   P   L   U / 优惠券";
             this.btn18.UseVisualStyleBackColor = false;
-            this.btn18.Click += new System.EventHandler(this.btn10_Click);
+            this.btn18.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn27
             // 
@@ -454,7 +454,7 @@ namespace C10
             this.btn27.Tag = "69";
             this.btn27.Text = "挂单/取单";
             this.btn27.UseVisualStyleBackColor = false;
-            this.btn27.Click += new System.EventHandler(this.btn10_Click);
+            this.btn27.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn28
             // 
@@ -468,7 +468,7 @@ namespace C10
             this.btn28.Tag = "7";
             this.btn28.Text = "7";
             this.btn28.UseVisualStyleBackColor = false;
-            this.btn28.Click += new System.EventHandler(this.btn10_Click);
+            this.btn28.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn29
             // 
@@ -482,7 +482,7 @@ namespace C10
             this.btn29.Tag = "8";
             this.btn29.Text = "8";
             this.btn29.UseVisualStyleBackColor = false;
-            this.btn29.Click += new System.EventHandler(this.btn10_Click);
+            this.btn29.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn62
             // 
@@ -496,7 +496,7 @@ namespace C10
             this.btn62.Tag = "6";
             this.btn62.Text = "6";
             this.btn62.UseVisualStyleBackColor = false;
-            this.btn62.Click += new System.EventHandler(this.btn10_Click);
+            this.btn62.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn39
             // 
@@ -510,7 +510,7 @@ namespace C10
             this.btn39.Tag = "5";
             this.btn39.Text = "5";
             this.btn39.UseVisualStyleBackColor = false;
-            this.btn39.Click += new System.EventHandler(this.btn10_Click);
+            this.btn39.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn38
             // 
@@ -524,7 +524,7 @@ namespace C10
             this.btn38.Tag = "4";
             this.btn38.Text = "4";
             this.btn38.UseVisualStyleBackColor = false;
-            this.btn38.Click += new System.EventHandler(this.btn10_Click);
+            this.btn38.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn63
             // 
@@ -538,7 +538,7 @@ namespace C10
             this.btn63.Tag = "3";
             this.btn63.Text = "3";
             this.btn63.UseVisualStyleBackColor = false;
-            this.btn63.Click += new System.EventHandler(this.btn10_Click);
+            this.btn63.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn49
             // 
@@ -552,7 +552,7 @@ namespace C10
             this.btn49.Tag = "2";
             this.btn49.Text = "2";
             this.btn49.UseVisualStyleBackColor = false;
-            this.btn49.Click += new System.EventHandler(this.btn10_Click);
+            this.btn49.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn48
             // 
@@ -566,7 +566,7 @@ namespace C10
             this.btn48.Tag = "1";
             this.btn48.Text = "1";
             this.btn48.UseVisualStyleBackColor = false;
-            this.btn48.Click += new System.EventHandler(this.btn10_Click);
+            this.btn48.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn64
             // 
@@ -581,7 +581,7 @@ namespace C10
             this.btn64.Tag = "11";
             this.btn64.Text = ".";
             this.btn64.UseVisualStyleBackColor = false;
-            this.btn64.Click += new System.EventHandler(this.btn10_Click);
+            this.btn64.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn58
             // 
@@ -595,7 +595,7 @@ namespace C10
             this.btn58.Tag = "10";
             this.btn58.Text = "00";
             this.btn58.UseVisualStyleBackColor = false;
-            this.btn58.Click += new System.EventHandler(this.btn10_Click);
+            this.btn58.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn57
             // 
@@ -609,7 +609,7 @@ namespace C10
             this.btn57.Tag = "0";
             this.btn57.Text = "0";
             this.btn57.UseVisualStyleBackColor = false;
-            this.btn57.Click += new System.EventHandler(this.btn10_Click);
+            this.btn57.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn47
             // 
@@ -623,7 +623,7 @@ namespace C10
             this.btn47.Tag = "71";
             this.btn47.Text = "撤消/退单";
             this.btn47.UseVisualStyleBackColor = false;
-            this.btn47.Click += new System.EventHandler(this.btn10_Click);
+            this.btn47.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn17
             // 
@@ -637,7 +637,7 @@ namespace C10
             this.btn17.Tag = "68";
             this.btn17.Text = "第二功能";
             this.btn17.UseVisualStyleBackColor = false;
-            this.btn17.Click += new System.EventHandler(this.btn10_Click);
+            this.btn17.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn56
             // 
@@ -651,7 +651,7 @@ namespace C10
             this.btn56.Tag = "72";
             this.btn56.Text = "清除";
             this.btn56.UseVisualStyleBackColor = false;
-            this.btn56.Click += new System.EventHandler(this.btn10_Click);
+            this.btn56.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn37
             // 
@@ -665,7 +665,7 @@ namespace C10
             this.btn37.Tag = "70";
             this.btn37.Text = "退货/换班";
             this.btn37.UseVisualStyleBackColor = false;
-            this.btn37.Click += new System.EventHandler(this.btn10_Click);
+            this.btn37.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn70
             // 
@@ -679,7 +679,7 @@ namespace C10
             this.btn70.Tag = "70";
             this.btn70.Text = "↑菜单";
             this.btn70.UseVisualStyleBackColor = false;
-            this.btn70.Click += new System.EventHandler(this.btn10_Click);
+            this.btn70.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn43
             // 
@@ -692,7 +692,7 @@ namespace C10
             this.btn43.Tag = "3664";
             this.btn43.Text = "y    套餐4";
             this.btn43.UseVisualStyleBackColor = true;
-            this.btn43.Click += new System.EventHandler(this.btn10_Click);
+            this.btn43.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn44
             // 
@@ -705,7 +705,7 @@ namespace C10
             this.btn44.Tag = "3765";
             this.btn44.Text = "z    套餐5";
             this.btn44.UseVisualStyleBackColor = true;
-            this.btn44.Click += new System.EventHandler(this.btn10_Click);
+            this.btn44.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn45
             // 
@@ -718,7 +718,7 @@ namespace C10
             this.btn45.Tag = "3866";
             this.btn45.Text = "[    套餐6";
             this.btn45.UseVisualStyleBackColor = true;
-            this.btn45.Click += new System.EventHandler(this.btn10_Click);
+            this.btn45.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn41
             // 
@@ -731,7 +731,7 @@ namespace C10
             this.btn41.Tag = "3462";
             this.btn41.Text = "w    套餐2";
             this.btn41.UseVisualStyleBackColor = true;
-            this.btn41.Click += new System.EventHandler(this.btn10_Click);
+            this.btn41.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn33
             // 
@@ -744,7 +744,7 @@ namespace C10
             this.btn33.Tag = "2957";
             this.btn33.Text = "r    部类18";
             this.btn33.UseVisualStyleBackColor = true;
-            this.btn33.Click += new System.EventHandler(this.btn10_Click);
+            this.btn33.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn25
             // 
@@ -757,7 +757,7 @@ namespace C10
             this.btn25.Tag = "2452";
             this.btn25.Text = "m    部类13";
             this.btn25.UseVisualStyleBackColor = true;
-            this.btn25.Click += new System.EventHandler(this.btn10_Click);
+            this.btn25.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn42
             // 
@@ -770,7 +770,7 @@ namespace C10
             this.btn42.Tag = "3563";
             this.btn42.Text = "x    套餐3";
             this.btn42.UseVisualStyleBackColor = true;
-            this.btn42.Click += new System.EventHandler(this.btn10_Click);
+            this.btn42.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn31
             // 
@@ -783,7 +783,7 @@ namespace C10
             this.btn31.Tag = "2755";
             this.btn31.Text = "p    部类16";
             this.btn31.UseVisualStyleBackColor = true;
-            this.btn31.Click += new System.EventHandler(this.btn10_Click);
+            this.btn31.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn13
             // 
@@ -796,7 +796,7 @@ namespace C10
             this.btn13.Tag = "1543";
             this.btn13.Text = "d    部类4";
             this.btn13.UseVisualStyleBackColor = true;
-            this.btn13.Click += new System.EventHandler(this.btn10_Click);
+            this.btn13.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn32
             // 
@@ -809,7 +809,7 @@ namespace C10
             this.btn32.Tag = "2856";
             this.btn32.Text = "q    部类17";
             this.btn32.UseVisualStyleBackColor = true;
-            this.btn32.Click += new System.EventHandler(this.btn10_Click);
+            this.btn32.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn23
             // 
@@ -822,7 +822,7 @@ namespace C10
             this.btn23.Tag = "2250";
             this.btn23.Text = "k    部类11";
             this.btn23.UseVisualStyleBackColor = true;
-            this.btn23.Click += new System.EventHandler(this.btn10_Click);
+            this.btn23.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn40
             // 
@@ -835,7 +835,7 @@ namespace C10
             this.btn40.Tag = "3361";
             this.btn40.Text = "v    套餐1";
             this.btn40.UseVisualStyleBackColor = true;
-            this.btn40.Click += new System.EventHandler(this.btn10_Click);
+            this.btn40.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn24
             // 
@@ -848,7 +848,7 @@ namespace C10
             this.btn24.Tag = "2351";
             this.btn24.Text = "l    部类12";
             this.btn24.UseVisualStyleBackColor = true;
-            this.btn24.Click += new System.EventHandler(this.btn10_Click);
+            this.btn24.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn12
             // 
@@ -861,7 +861,7 @@ namespace C10
             this.btn12.Tag = "1442";
             this.btn12.Text = "c    部类3";
             this.btn12.UseVisualStyleBackColor = true;
-            this.btn12.Click += new System.EventHandler(this.btn10_Click);
+            this.btn12.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn21
             // 
@@ -874,7 +874,7 @@ namespace C10
             this.btn21.Tag = "2048";
             this.btn21.Text = "i    部类9";
             this.btn21.UseVisualStyleBackColor = true;
-            this.btn21.Click += new System.EventHandler(this.btn10_Click);
+            this.btn21.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn20
             // 
@@ -887,7 +887,7 @@ namespace C10
             this.btn20.Tag = "1947";
             this.btn20.Text = "h    部类8";
             this.btn20.UseVisualStyleBackColor = true;
-            this.btn20.Click += new System.EventHandler(this.btn10_Click);
+            this.btn20.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn35
             // 
@@ -900,7 +900,7 @@ namespace C10
             this.btn35.Tag = "3159";
             this.btn35.Text = "t    部类20";
             this.btn35.UseVisualStyleBackColor = true;
-            this.btn35.Click += new System.EventHandler(this.btn10_Click);
+            this.btn35.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn15
             // 
@@ -913,7 +913,7 @@ namespace C10
             this.btn15.Tag = "1745";
             this.btn15.Text = "f    部类6";
             this.btn15.UseVisualStyleBackColor = true;
-            this.btn15.Click += new System.EventHandler(this.btn10_Click);
+            this.btn15.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn11
             // 
@@ -926,7 +926,7 @@ namespace C10
             this.btn11.Tag = "1341";
             this.btn11.Text = "b    部类2";
             this.btn11.UseVisualStyleBackColor = true;
-            this.btn11.Click += new System.EventHandler(this.btn10_Click);
+            this.btn11.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn22
             // 
@@ -939,7 +939,7 @@ namespace C10
             this.btn22.Tag = "2149";
             this.btn22.Text = "j    部类10";
             this.btn22.UseVisualStyleBackColor = true;
-            this.btn22.Click += new System.EventHandler(this.btn10_Click);
+            this.btn22.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn30
             // 
@@ -952,7 +952,7 @@ namespace C10
             this.btn30.Tag = "2654";
             this.btn30.Text = "o    部类15";
             this.btn30.UseVisualStyleBackColor = true;
-            this.btn30.Click += new System.EventHandler(this.btn10_Click);
+            this.btn30.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn34
             // 
@@ -965,7 +965,7 @@ namespace C10
             this.btn34.Tag = "3058";
             this.btn34.Text = "s    部类19";
             this.btn34.UseVisualStyleBackColor = true;
-            this.btn34.Click += new System.EventHandler(this.btn10_Click);
+            this.btn34.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn14
             // 
@@ -978,7 +978,7 @@ namespace C10
             this.btn14.Tag = "1644";
             this.btn14.Text = "e    部类5";
             this.btn14.UseVisualStyleBackColor = true;
-            this.btn14.Click += new System.EventHandler(this.btn10_Click);
+            this.btn14.Click += new System.EventHandler(this.Key_Click);
             // 
             // btn10
             // 
@@ -991,7 +991,7 @@ namespace C10
             this.btn10.Tag = "1240";
             this.btn10.Text = "a    部类1";
             this.btn10.UseVisualStyleBackColor = true;
-            this.btn10.Click += new System.EventHandler(this.btn10_Click);
+            this.btn10.Click += new System.EventHandler(this.Key_Click);
             // 
             // btnYes
             // 

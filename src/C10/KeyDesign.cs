@@ -13,7 +13,7 @@ namespace C10
         /// Not on the form, so confirming before any key is clicked changes nothing visible.
         /// </summary>
         Button theBtn = new Button();
-        private void btn10_Click(object sender, EventArgs e)
+        private void Key_Click(object sender, EventArgs e)
         {
             // Every key shares this handler. Grows the form so the edit fields below the keyboard
             // show.
