@@ -67,8 +67,8 @@ namespace C10
         }
         private void TbtnKeyboard_Click(object sender, EventArgs e)
         {
-            KeyBoard20 Keyboard30 = new KeyBoard20();
-            Keyboard30.ShowDialog();
+            KeyBoard20 keyboard = new KeyBoard20();
+            keyboard.ShowDialog();
         }
         private void 单品查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -141,18 +141,18 @@ namespace C10
         }
         private void 折扣率ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmDisc frm1 = new FrmDisc();
-            frm1.ShowDialog();
+            FrmDisc frm = new FrmDisc();
+            frm.ShowDialog();
         }
         private void 加成率ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmIncrease frm3 = new FrmIncrease();
-            frm3.ShowDialog();
+            FrmIncrease frm = new FrmIncrease();
+            frm.ShowDialog();
         }
         private void 票据头资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmTitle frm2 = new FrmTitle();
-            frm2.ShowDialog();
+            FrmTitle frm = new FrmTitle();
+            frm.ShowDialog();
         }
 
         #endregion
@@ -390,16 +390,14 @@ namespace C10
             saveFileDlg.Filter = ".xls|.xls";
 
             StringBuilder sb = new StringBuilder();
-            sb.Remove(0, sb.Length);
             if (saveFileDlg.ShowDialog() == DialogResult.OK)
             {
                 string filename = saveFileDlg.FileName;
                 Data_Plu p = new Data_Plu();
-                string[] FieldsCol = new string[22]; 
+                string[] FieldsCol;
                 DataTable dtData = p.Load().Tables[0];
                 List<List<Object>> udt_data = new List<List<Object>>();
                 List<Object> ald_list = new List<Object>();
-                int colCount = dtData.Columns.Count;
                 //******************************************************************
                 if (SysConfig.Language == 1)
                 {
@@ -423,14 +421,9 @@ namespace C10
                 //****************************************************************
                 for (int row = 0; row < dtData.Rows.Count; row++)
                 {
-                    // This array is replaced by ItemArray on the next lines, so only the ItemArray
-                    // values reach the row.
-                    object[] objCollection = new object[colCount];
-                    DataRow R1 = dtData.Rows[row];
                     // ItemArray yields the values in the table's column order, matching the header
                     // row built above.
-                    objCollection = R1.ItemArray;
-                    ald_list = new List<Object>(objCollection);
+                    ald_list = new List<Object>(dtData.Rows[row].ItemArray);
                     udt_data.Add(ald_list);
                 }
                 //******************************************************************
@@ -473,12 +466,11 @@ namespace C10
             {
                 string filename = saveFileDlg.FileName;
                 Data_Shortcut p = new Data_Shortcut();
-                string[] FieldsCol = new string[22];
+                string[] FieldsCol;
                 // Only the first table of the loaded data set is exported.
                 DataTable dtData = p.Load().Tables[0];
                 List<List<Object>> udt_data = new List<List<Object>>();
                 List<Object> ald_list = new List<Object>();
-                int colCount = dtData.Columns.Count;
                 //******************************************************************
                 if (SysConfig.Language == 1)
                 {
@@ -497,10 +489,7 @@ namespace C10
                 //****************************************************************
                 for (int row = 0; row < dtData.Rows.Count; row++)
                 {
-                    object[] objCollection = new object[colCount];
-                    DataRow R1 = dtData.Rows[row];
-                    objCollection = R1.ItemArray;
-                    ald_list = new List<Object>(objCollection);
+                    ald_list = new List<Object>(dtData.Rows[row].ItemArray);
                     udt_data.Add(ald_list);
                 }
                 //******************************************************************

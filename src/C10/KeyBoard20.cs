@@ -152,7 +152,7 @@ namespace C10
             {
                 lblInfo.Text = iPos + "/100";
 
-                progressBar1.Value = Convert.ToInt32(iPos);
+                progressBar1.Value = iPos;
 
                 if (iPos == 100)
                 {
@@ -195,7 +195,7 @@ namespace C10
             data[2] = 0x0D;     //LEN
 
             // The first chosen code goes both here and at byte 12.
-            data[4] = byte.Parse(theList[0].ToString());
+            data[4] = (byte) theList[0];
             data[8] = 0x14;
 
             // Bytes 12-31 must be zero before the codes are copied and BCC2 is folded, or leftover
@@ -206,7 +206,7 @@ namespace C10
             data[31] = 0x00; //BCC2
 
             for (int i = 12; i < theList.Count + 12; i++)
-                data[i] = byte.Parse(theList[i - 12].ToString());
+                data[i] = (byte) theList[i - 12];
 
             // BCC1 is the XOR of bytes 0-9. With theList[0] = 5: 03^FF^0D^05^14 = E0.
             for (int i = 0; i < 10; i++)
