@@ -155,7 +155,7 @@ namespace ecr
             EcrCfg.retry        = 3;
             EcrCfg.inFile       = "in.dat";
             EcrCfg.outFile      = "out.dat";
-            EcrCfg.dataLength   = 144;                   // fixed length 144
+            EcrCfg.dataLength   = ONLINE_RESP_LEN;       // fixed length 144
             EcrCfg.respCode_idx = ASCII_RESPCODE_POS;    // Reply code position
             EcrCfg.debugMode    = DEBUG_MODE.NONE;
         }
@@ -383,7 +383,7 @@ namespace ecr
             if (strInData[0] == 'Q') {
                 len = 1000;
             } else if (len == 1000 && strInData[0] == 'I') {
-                len = 400;
+                len = ONLINE_REQ_LEN;
             }
             if (len != EcrCfg.dataLength) {
                 EcrCfg.dataLength = len;
@@ -584,7 +584,7 @@ namespace ecr
                     GetDebugMode() == DEBUG_MODE.DISPLAY_AND_WRITELOG)
                 {
                     // Pauses so the displayed trace stays readable before the process exits.
-                    Thread.Sleep(2000);
+                    Thread.Sleep(TIME_DELAY_2SEC);
                 }
             }
             catch
