@@ -52,8 +52,7 @@ namespace C10
             string strSqlToGive = "SELECT [ToGive] FROM [Data_ToGive]";
             try
             {
-                var result = LinkAccess.ExecuteSqlValueOfInt(strSqlToGive);
-                return result;
+                return LinkAccess.ExecuteSqlValueOfInt(strSqlToGive);
             }
             catch
             {

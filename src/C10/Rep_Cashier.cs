@@ -21,7 +21,7 @@ namespace C10
             // Doubling single quotes keeps a name with an apostrophe inside the quoted literal. A
             // null name is stored as an empty string.
             string safeName = (item.cashierName ?? string.Empty).Replace("'", "''");
-            cmdQuery = string.Format(System.Globalization.CultureInfo.InvariantCulture, cmdQuery, new object[] { item.cashierID, safeName, item.cashierQty, item.cashierAmt });
+            cmdQuery = string.Format(System.Globalization.CultureInfo.InvariantCulture, cmdQuery, item.cashierID, safeName, item.cashierQty, item.cashierAmt);
             List<string> list = new List<string>();
             list.Add(cmdQuery);
             try
@@ -99,7 +99,7 @@ namespace C10
                 return false;
             }
             // Rows match only when both the cashier number and the exact reading time agree.
-            string cmdQuery = string.Format("DELETE FROM [Rep_Cashier] WHERE [CashierID] =" + aID + " AND [ReadTime] = #" + aTime + "#", new object[0]);
+            string cmdQuery = string.Format("DELETE FROM [Rep_Cashier] WHERE [CashierID] =" + aID + " AND [ReadTime] = #" + aTime + "#");
             try
             {
                 return LinkAccess.EditDatabase(cmdQuery);

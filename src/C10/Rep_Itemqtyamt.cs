@@ -223,8 +223,7 @@ namespace C10
             string strSqlID = string.Format("SELECT ItemID FROM [rep_Itemqtyamt] WHERE ItemName='{0}'",(aName ?? "").Replace("'", "''"));
             try
             {
-               int result= LinkAccess.ExecuteSqlValueOfInt(strSqlID);
-               return result;
+                return LinkAccess.ExecuteSqlValueOfInt(strSqlID);
             }
             catch
             {
