@@ -242,9 +242,7 @@ namespace C10
         return null;
       
       object ws = GetProperty(workbook, "Worksheets");
-      int n = (int)GetProperty(ws, "Count");
       List<List<object>> data = new List<List<object>>();
-      string sheetName = null;
       List<object> rec = new List<object>();
 
       // The value array of a multi-cell range is 1-based, so one row of seven cells is read as
@@ -255,7 +253,6 @@ namespace C10
 
       //Name sheet
       object sheet = GetProperty(ws, "Item", 1);
-      sheetName = GetProperty(sheet, "Name").ToString();
       for (int lin = 1, check = 0; check < remToLine; lin++)
       {
         int empty = 0;
